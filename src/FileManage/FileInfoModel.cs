@@ -1,0 +1,10 @@
+namespace Zalvotia.Ics.MixingPile.FileManage
+{
+    /// <summary>
+    /// The file that an Excel export returns.
+    /// </summary>
+    public class FileInfoModel
+    {
+
+    }
+}
