@@ -23,7 +23,7 @@ namespace Zalvotia.Ics.MixingPile.Records.Dtos
         /// <summary>
         /// Each part is summed as decimal before the result is turned back to float. This keeps the
         /// total to the decimal value of each part, where plain float addition could add rounding
-        /// drift. For example, 0.1 + 0.2 gives 0.3 rather than 0.30000001.
+        /// drift. For example, 0.1 + 0.1 + 0.1 + 0.4 gives 0.7 rather than 0.70000005.
         /// </summary>
         public float TotalPulpvolume =>
             (float)((decimal)Pulpvolume1 + (decimal)Pulpvolume2 + (decimal)Pulpvolume3 + (decimal)Pulpvolume4);
