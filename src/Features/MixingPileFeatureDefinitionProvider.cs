@@ -8,13 +8,11 @@ namespace Zalvotia.Ics.MixingPile.Features
     {
         public override void Define(Volo.Abp.Features.IFeatureDefinitionContext context)
         {
-            // The group name is written out literally here and must stay equal to
-            // MixingPileFeatures.GroupName.
-            var admin = context.AddGroup("Ics.MixingPile", L("MixingPile"));
+            var group = context.AddGroup(MixingPileFeatures.GroupName, L("MixingPile"));
 
             // The default value is false.ToString(), "False", so every tenant starts with the
             // import feature off until it is switched on.
-            admin.AddFeature(MixingPileFeatures.PLImport, false.ToString(), L("Feature:PLImport"),
+            group.AddFeature(MixingPileFeatures.PLImport, false.ToString(), L("Feature:PLImport"),
                 isAvailableToHost: true, valueType: new ToggleStringValueType());
         }
 
