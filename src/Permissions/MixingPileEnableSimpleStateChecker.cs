@@ -28,8 +28,7 @@ namespace Zalvotia.Ics.MixingPile.Permissions
         {
             // The feature checker is resolved per call from the context's provider, not injected,
             // because the checker is created with new inside the definition provider.
-            var result = await context.ServiceProvider.GetRequiredService<IFeatureChecker>().IsEnabledAsync(this._featureName);
-            return result;
+            return await context.ServiceProvider.GetRequiredService<IFeatureChecker>().IsEnabledAsync(this._featureName);
         }
     }
 }
